@@ -1,0 +1,7 @@
+namespace FileExplorer
+{
+    public class Person
+    {
+        public string Name { get; set; }
+    }
+}
