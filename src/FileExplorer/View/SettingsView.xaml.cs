@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 
 namespace FileExplorer.View
 {
